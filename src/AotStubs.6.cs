@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// operators there.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Stub for the bool conversion that a visual script applies to an object reference. What

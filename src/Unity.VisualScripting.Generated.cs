@@ -8,8 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// linker in player builds. The methods are compiled so that the generic instantiations and
     /// operator calls they name exist in ahead-of-time code. Their results are discarded.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub must keep Preserve. Without it the linker may remove the method, and the
