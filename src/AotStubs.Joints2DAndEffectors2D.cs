@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
         /// <summary>
         /// [Preserve] keeps managed code stripping from removing this method, which nothing in the
-        /// shown code calls. Without it, the method and every reference inside it could be dropped
+        /// library calls. Without it, the method and every reference inside it could be dropped
         /// from the player build. The type part of the name differs between stubs in this class,
         /// while the bodies do not.
         /// </summary>
@@ -20,28 +20,28 @@ namespace Unity.VisualScripting.Generated.Aot
             // The locals are typed UnityEngine.Object, not AnchoredJoint2D, because the operator
             // is declared on UnityEngine.Object. That declared signature is what fixes the
             // invoker's generic arguments below.
-            UnityEngine.Object A_0 = default;
+            UnityEngine.Object left = default;
             // default for a reference type is null, so no engine object is created here. Only the
             // types of the locals matter to the build, not their values.
-            UnityEngine.Object A_1 = default;
+            UnityEngine.Object right = default;
             // Both operands are statically typed as UnityEngine.Object, so == binds to that
             // class's op_Equality rather than to reference equality. Retyping either side to
             // object would switch to reference comparison and drop the operator this stub refers
             // to.
-            var A_2 = A_0 == A_1;
+            var result = left == right;
             // The closed generic type StaticFunctionInvoker<Object, Object, Boolean> has to appear
             // in compiled code for an ahead-of-time build to contain it, because such a build
             // cannot create a generic instantiation over Boolean at runtime. The MethodInfo
             // argument is only the default of its type, since nothing in this body reads the
             // invoker's behaviour, only its type.
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             // Operators are static, so the target argument is null. The two arguments follow the
             // operator's two parameters in order, left operand first.
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
+            invoker.Invoke(null, left, right);
             // The one-argument Invoke is a separate overload from the three-argument call above.
             // Referencing both compiles each entry point for this generic shape, and the
             // [Preserve] on the enclosing method keeps both references.
-            var A_5 = invokerA_3.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// != binds to UnityEngine.Object's op_Inequality, which is a separate method from
@@ -51,14 +51,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AnchoredJoint2D_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
             // Both sides are null and the result is not read. The expression is kept only so the
             // operator is referenced from compiled code.
-            var A_2 = A_0 != A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The SpringJoint2D part of the name does not change what is referenced. The conversion
@@ -67,19 +67,19 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_SpringJoint2D_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
+            UnityEngine.Object value = default;
             // Although written as a cast, this binds to UnityEngine.Object's user-defined implicit
-            // conversion to bool, which is the op_Implicit in the method name. With A_0 null the
+            // conversion to bool, which is the op_Implicit in the method name. With value null the
             // conversion yields false, but the result is never read.
-            System.Boolean A_1 = (System.Boolean)A_0;
+            System.Boolean result = (System.Boolean)value;
             // There are only two type arguments because the conversion takes one
             // UnityEngine.Object and returns Boolean. Any other arguments would produce a
             // different closed type from the one this conversion needs.
-            var invokerA_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            // A_0 is passed alone to match the conversion's single parameter. The null target
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            // value is passed alone to match the conversion's single parameter. The null target
             // again reflects a static member.
-            var A_3 = invokerA_2.Invoke(null, A_0);
-            var A_4 = invokerA_2.Invoke(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// This body matches the AnchoredJoint2D equality stub line for line. If it is edited, the
@@ -89,257 +89,257 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_SpringJoint2D_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 == A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_SpringJoint2D_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
             // The inequality operand order mirrors the equality stub. The operator takes two
             // UnityEngine.Object parameters, so swapping the locals leaves the referenced method
             // and invoker type unchanged.
-            var A_2 = A_0 != A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_DistanceJoint2D_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            System.Boolean A_1 = (System.Boolean)A_0;
-            var invokerA_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_3 = invokerA_2.Invoke(null, A_0);
-            var A_4 = invokerA_2.Invoke(null);
+            UnityEngine.Object value = default;
+            System.Boolean result = (System.Boolean)value;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_DistanceJoint2D_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 == A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_DistanceJoint2D_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 != A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_FrictionJoint2D_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            System.Boolean A_1 = (System.Boolean)A_0;
-            var invokerA_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_3 = invokerA_2.Invoke(null, A_0);
-            var A_4 = invokerA_2.Invoke(null);
+            UnityEngine.Object value = default;
+            System.Boolean result = (System.Boolean)value;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_FrictionJoint2D_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 == A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_FrictionJoint2D_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 != A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_HingeJoint2D_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            System.Boolean A_1 = (System.Boolean)A_0;
-            var invokerA_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_3 = invokerA_2.Invoke(null, A_0);
-            var A_4 = invokerA_2.Invoke(null);
+            UnityEngine.Object value = default;
+            System.Boolean result = (System.Boolean)value;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_HingeJoint2D_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 == A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_HingeJoint2D_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 != A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_RelativeJoint2D_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            System.Boolean A_1 = (System.Boolean)A_0;
-            var invokerA_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_3 = invokerA_2.Invoke(null, A_0);
-            var A_4 = invokerA_2.Invoke(null);
+            UnityEngine.Object value = default;
+            System.Boolean result = (System.Boolean)value;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_RelativeJoint2D_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 == A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_RelativeJoint2D_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 != A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_SliderJoint2D_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            System.Boolean A_1 = (System.Boolean)A_0;
-            var invokerA_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_3 = invokerA_2.Invoke(null, A_0);
-            var A_4 = invokerA_2.Invoke(null);
+            UnityEngine.Object value = default;
+            System.Boolean result = (System.Boolean)value;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_SliderJoint2D_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 == A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_SliderJoint2D_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 != A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_TargetJoint2D_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            System.Boolean A_1 = (System.Boolean)A_0;
-            var invokerA_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_3 = invokerA_2.Invoke(null, A_0);
-            var A_4 = invokerA_2.Invoke(null);
+            UnityEngine.Object value = default;
+            System.Boolean result = (System.Boolean)value;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_TargetJoint2D_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 == A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_TargetJoint2D_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 != A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_FixedJoint2D_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            System.Boolean A_1 = (System.Boolean)A_0;
-            var invokerA_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_3 = invokerA_2.Invoke(null, A_0);
-            var A_4 = invokerA_2.Invoke(null);
+            UnityEngine.Object value = default;
+            System.Boolean result = (System.Boolean)value;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_FixedJoint2D_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 == A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_FixedJoint2D_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 != A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_WheelJoint2D_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            System.Boolean A_1 = (System.Boolean)A_0;
-            var invokerA_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_3 = invokerA_2.Invoke(null, A_0);
-            var A_4 = invokerA_2.Invoke(null);
+            UnityEngine.Object value = default;
+            System.Boolean result = (System.Boolean)value;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_WheelJoint2D_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 == A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_WheelJoint2D_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 != A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Effectors follow the same three-stub pattern as the joints: truth test, equality and
@@ -349,210 +349,210 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Effector2D_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            System.Boolean A_1 = (System.Boolean)A_0;
-            var invokerA_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_3 = invokerA_2.Invoke(null, A_0);
-            var A_4 = invokerA_2.Invoke(null);
+            UnityEngine.Object value = default;
+            System.Boolean result = (System.Boolean)value;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Effector2D_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 == A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Effector2D_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 != A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_AreaEffector2D_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            System.Boolean A_1 = (System.Boolean)A_0;
-            var invokerA_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_3 = invokerA_2.Invoke(null, A_0);
-            var A_4 = invokerA_2.Invoke(null);
+            UnityEngine.Object value = default;
+            System.Boolean result = (System.Boolean)value;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_AreaEffector2D_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 == A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_AreaEffector2D_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 != A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_BuoyancyEffector2D_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            System.Boolean A_1 = (System.Boolean)A_0;
-            var invokerA_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_3 = invokerA_2.Invoke(null, A_0);
-            var A_4 = invokerA_2.Invoke(null);
+            UnityEngine.Object value = default;
+            System.Boolean result = (System.Boolean)value;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_BuoyancyEffector2D_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 == A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_BuoyancyEffector2D_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 != A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_PointEffector2D_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            System.Boolean A_1 = (System.Boolean)A_0;
-            var invokerA_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_3 = invokerA_2.Invoke(null, A_0);
-            var A_4 = invokerA_2.Invoke(null);
+            UnityEngine.Object value = default;
+            System.Boolean result = (System.Boolean)value;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_PointEffector2D_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 == A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_PointEffector2D_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 != A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_PlatformEffector2D_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            System.Boolean A_1 = (System.Boolean)A_0;
-            var invokerA_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_3 = invokerA_2.Invoke(null, A_0);
-            var A_4 = invokerA_2.Invoke(null);
+            UnityEngine.Object value = default;
+            System.Boolean result = (System.Boolean)value;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_PlatformEffector2D_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 == A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_PlatformEffector2D_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 != A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_SurfaceEffector2D_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            System.Boolean A_1 = (System.Boolean)A_0;
-            var invokerA_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_3 = invokerA_2.Invoke(null, A_0);
-            var A_4 = invokerA_2.Invoke(null);
+            UnityEngine.Object value = default;
+            System.Boolean result = (System.Boolean)value;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_SurfaceEffector2D_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 == A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_SurfaceEffector2D_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 != A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         /// <summary>
-        /// As in every stub here, the declared type of A_0 is UnityEngine.Object. Narrowing it to
+        /// As in every stub here, the declared type of value is UnityEngine.Object. Narrowing it to
         /// PhysicsUpdateBehaviour2D would still bind to the base-class conversion, because that
         /// type is not the one declaring it.
         /// </summary>
         [Preserve]
         public static void UnityEngine_PhysicsUpdateBehaviour2D_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            System.Boolean A_1 = (System.Boolean)A_0;
-            var invokerA_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_3 = invokerA_2.Invoke(null, A_0);
-            var A_4 = invokerA_2.Invoke(null);
+            UnityEngine.Object value = default;
+            System.Boolean result = (System.Boolean)value;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_PhysicsUpdateBehaviour2D_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 == A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_PhysicsUpdateBehaviour2D_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 != A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// ConstantForce2D gets the same three operator stubs as the types above. All three
@@ -561,31 +561,31 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_ConstantForce2D_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            System.Boolean A_1 = (System.Boolean)A_0;
-            var invokerA_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_3 = invokerA_2.Invoke(null, A_0);
-            var A_4 = invokerA_2.Invoke(null);
+            UnityEngine.Object value = default;
+            System.Boolean result = (System.Boolean)value;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_ConstantForce2D_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 == A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_ConstantForce2D_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 != A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// PhysicsMaterial2D is an asset rather than a component, but it still derives from
@@ -595,31 +595,31 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_PhysicsMaterial2D_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            System.Boolean A_1 = (System.Boolean)A_0;
-            var invokerA_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_3 = invokerA_2.Invoke(null, A_0);
-            var A_4 = invokerA_2.Invoke(null);
+            UnityEngine.Object value = default;
+            System.Boolean result = (System.Boolean)value;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_PhysicsMaterial2D_op_Equality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 == A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left == right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_PhysicsMaterial2D_op_Inequality()
         {
-            UnityEngine.Object A_0 = default;
-            UnityEngine.Object A_1 = default;
-            var A_2 = A_0 != A_1;
-            var invokerA_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_4 = invokerA_3.Invoke(null, A_0, A_1);
-            var A_5 = invokerA_3.Invoke(null);
+            UnityEngine.Object left = default;
+            UnityEngine.Object right = default;
+            var result = left != right;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, left, right);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The truth test on a SpriteMask reference goes through the same UnityEngine.Object
@@ -629,11 +629,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_SpriteMask_op_Implicit()
         {
-            UnityEngine.Object A_0 = default;
-            System.Boolean A_1 = (System.Boolean)A_0;
-            var invokerA_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-            var A_3 = invokerA_2.Invoke(null, A_0);
-            var A_4 = invokerA_2.Invoke(null);
+            UnityEngine.Object value = default;
+            System.Boolean result = (System.Boolean)value;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
     }
 }
