@@ -31,10 +31,10 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // This names the typed two-argument Invoke overload, so that method is referenced
             // directly for these type arguments.
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null, arg0, arg1);
             // A second Invoke overload, taking only the target, is referenced as well, so it is
             // kept alongside the typed one.
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -50,8 +50,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // operands it would yield false.
             bool ret0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -70,10 +70,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // It is a different instantiation from the two-operand invoker, so it needs its own
             // reference.
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null, arg0);
             // As in the comparison stubs, the target-only overload is referenced beside the typed
             // one.
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -83,8 +83,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -94,8 +94,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -108,8 +108,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             bool ret0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -119,8 +119,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -130,8 +130,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -144,8 +144,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             bool ret0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -155,8 +155,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -166,8 +166,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -180,8 +180,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             bool ret0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -191,8 +191,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -202,8 +202,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -215,8 +215,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             bool ret0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -226,8 +226,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -237,8 +237,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -251,8 +251,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             bool ret0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -262,8 +262,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -273,8 +273,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -286,8 +286,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             bool ret0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -297,8 +297,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -308,8 +308,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -322,8 +322,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             bool ret0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -333,8 +333,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -344,8 +344,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -357,8 +357,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             bool ret0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -368,8 +368,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -379,8 +379,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -393,8 +393,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             bool ret0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -404,8 +404,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -415,8 +415,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -429,8 +429,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             bool ret0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -440,8 +440,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -451,8 +451,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -465,8 +465,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             bool ret0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -476,8 +476,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -487,8 +487,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -500,8 +500,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             bool ret0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -511,8 +511,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -522,8 +522,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -536,8 +536,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             bool ret0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -547,8 +547,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -558,8 +558,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -571,8 +571,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             bool ret0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -582,8 +582,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -593,8 +593,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -607,8 +607,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             bool ret0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -618,8 +618,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -629,8 +629,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -642,8 +642,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             bool ret0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -653,8 +653,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -664,8 +664,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -678,8 +678,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             bool ret0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -689,8 +689,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         [Preserve]
@@ -700,12 +700,12 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             bool ret0 = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0, arg1);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0, arg1);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
-        /// Only the truth test appears under the BoxCollider name in this class. Its body matches
+        /// Only the truth test appears under the BoxCollider name in this file. Its body matches
         /// the other truth-test stubs.
         /// </summary>
         [Preserve]
@@ -714,8 +714,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             bool ret0 = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            object invoker0Result0 = invoker0.Invoke(null, arg0);
-            object invoker0Result1 = invoker0.Invoke(null);
+            invoker0.Invoke(null, arg0);
+            invoker0.Invoke(null);
         }
     }
 }
